@@ -6,7 +6,7 @@ using Xunit;
 
 public class ApplicationFlaggedFeaturesTests
 {
-    internal static ApplicationFlaggedFeatures Flags(string binaryExecutionMode, Dictionary<string, string> overrides = null)
+    static ApplicationFlaggedFeatures Flags(string binaryExecutionMode, Dictionary<string, string> overrides = null)
     {
         var serverAccess = new ServerAccess(binaryExecutionMode, overrides ?? new Dictionary<string, string>());
         return new ApplicationFlaggedFeatures(new ApplicationContext(serverAccess));
